@@ -104,7 +104,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         private static Entry entry;
 
         internal IEntityImplementation Implementation;
-        internal DataServiceSession Session;
 
         public EntitySet<TEntity> EntitySet
         {
@@ -112,7 +111,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             private set;
         }
 
-        private TDetails Self
+        internal DataServiceSession Session
+        {
+            get { return EntitySet == null ? DataServiceSession.Detached : EntitySet.Session; }
+        }
+
+        private protected TDetails Self
         {
             get { return (TDetails)this; }
         }
@@ -123,7 +127,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         {
             TDetails details = Activator.CreateInstance<TDetails>();
             details.EntitySet = entity.entitySet;
-            details.Session = entity.entitySet == null ? DataServiceSession.Detached : entity.entitySet.Session;
             details.Implementation = details.Session.Attach(entity, typeof(TEntity));
             entity.Details = details;
             entry.created(entity);
@@ -202,7 +205,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public TPropertySet Properties
         {
-            get { return properties ??= DetailsSet<TDetails>.Create<TPropertySet>((TDetails)(object)this); }
+            get { return properties ??= DetailsSet<TDetails>.Create<TPropertySet>(Self); }
         }
 
         public TCommandSet Commands
@@ -219,7 +222,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public TValue GetImplementationValue<TValue, TValueDetails>(EntityReferenceProperty<TEntity, TDetails, TValue>.Entry entry, ref EntityReferenceProperty<TEntity, TDetails, TValue>.Data data, Func<TImplementation, IEntityImplementation> get)
             where TValue : class
         {
-            return (data ??= new EntityReferenceProperty<TEntity, TDetails, TValue>.Data()).Value = Session.EntityFor<TValue>(get(ImplementationEntity));
+            return Session.EntityFor<TValue>(get(ImplementationEntity));
         }
 
         /// <summary>Stores the related entity's implementation entity; null clears the reference.</summary>
@@ -228,13 +231,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             where TValueDetails : EntityDetails<TValue, TValueDetails>
         {
             set(ImplementationEntity, value == null ? null : value.Details.Implementation);
-            (data ??= new EntityReferenceProperty<TEntity, TDetails, TValue>.Data()).Value = value;
         }
 
+        /// <summary>References are read from the implementation entity each time, so no cached value
+        /// needs reading again.</summary>
         public void RefreshNavigationProperty<TValue>(EntityReferenceProperty<TEntity, TDetails, TValue>.Entry entry, ref EntityReferenceProperty<TEntity, TDetails, TValue>.Data data, Func<TImplementation, IEntityImplementation> get)
-            where TValue : class
         {
-            GetImplementationValue<TValue, object>(entry, ref data, get);
         }
     }
 

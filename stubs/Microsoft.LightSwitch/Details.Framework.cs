@@ -128,7 +128,6 @@ namespace Microsoft.LightSwitch.Details.Framework
         public sealed class Data
         {
             internal EntityReferenceProperty<TEntity, TDetails, T> Item;
-            internal T Value;
         }
     }
 
