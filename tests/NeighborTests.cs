@@ -85,5 +85,23 @@ namespace LightSwitchApplication
             Assert.Equal("3 Oak Street", ben.Address);
             Assert.Null(cam.Street);
         }
+
+        [Fact]
+        public void AnUnsavedNeighbourIsListedByASavedStreetOnlyInItsOwnWorkspace()
+        {
+            QuavedexNeighborhoodData data = Application.Current.CreateDataWorkspace().QuavedexNeighborhoodData;
+            Street elm = new Street(data.Streets) { Name = "Elm Street" };
+            data.SaveChanges();
+            Neighbor dee = new Neighbor(data.Neighbors) { FirstName = "Dee", Street = elm };
+            Street otherElm = Application.Current.CreateDataWorkspace().QuavedexNeighborhoodData.Streets_Single(elm.StreetID);
+
+            Assert.Equal(new[] { dee }, elm.Neighbors);
+            Assert.Empty(otherElm.Neighbors);
+            Assert.Empty(otherElm.NeighborsQuery);
+
+            data.SaveChanges();
+
+            Assert.Equal(new[] { dee.NeighborID }, otherElm.Neighbors.Select(neighbor => neighbor.NeighborID));
+        }
     }
 }

@@ -75,6 +75,13 @@ namespace Microsoft.LightSwitch
             return (T)Activator.CreateInstance(typeof(T), new object[] { set?.GetValue(Service) });
         }
 
+        /// <summary>Whether a row shows in this session: it is saved or an entity of this session, so
+        /// another workspace's unsaved additions stay out of this one's collections.</summary>
+        internal bool Shows(object implementation)
+        {
+            return store == null || entities.ContainsKey(implementation) || Saved(implementation.GetType()).Contains(implementation);
+        }
+
         /// <summary>Commits the pending additions; a single int key that is 0 gets one more than the
         /// highest saved key of its type.</summary>
         internal void Save()

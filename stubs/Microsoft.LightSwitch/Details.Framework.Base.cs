@@ -170,11 +170,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             return new DataServiceQuery<T>(() => entry.getReferencedEntities(entity.Details));
         }
 
-        /// <summary>The entity objects of the implementation entity's collection.</summary>
+        /// <summary>The entity objects of the implementation entity's collection that show in this
+        /// entity's session.</summary>
         public IEnumerable<TValue> GetReferencedEntities<TValue, TValueDetails>(EntityCollectionProperty<TEntity, TDetails, TValue>.Entry entry, ref EntityCollectionProperty<TEntity, TDetails, TValue>.Data data)
             where TValue : class
         {
-            return entry.getEntityCollection(Self).Cast<object>().Select(Session.EntityFor<TValue>).ToList();
+            return entry.getEntityCollection(Self).Cast<object>().Where(Session.Shows).Select(Session.EntityFor<TValue>).ToList();
         }
 
         public sealed class Entry
