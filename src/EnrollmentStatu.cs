@@ -123,8 +123,7 @@ namespace LightSwitchApplication
 
             private static bool __EnrollmentStatu_AllowSaveWithErrors(EnrollmentStatu e)
             {
-                bool allowSaveWithErrors = false;
-                return allowSaveWithErrors;
+                return false;
             }
 
             public DetailsClass()
@@ -232,8 +231,7 @@ namespace LightSwitchApplication
 
                 private static bool _EnrollmentStatusID_ComputeIsReadOnly(EnrollmentStatu entity)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _EnrollmentStatusID_Validate(EnrollmentStatu entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -256,8 +254,7 @@ namespace LightSwitchApplication
 
                 private static bool _Name_ComputeIsReadOnly(EnrollmentStatu entity)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _Name_Validate(EnrollmentStatu entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)

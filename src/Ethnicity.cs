@@ -123,8 +123,7 @@ namespace LightSwitchApplication
 
             private static bool __Ethnicity_AllowSaveWithErrors(Ethnicity e)
             {
-                bool allowSaveWithErrors = false;
-                return allowSaveWithErrors;
+                return false;
             }
 
             public DetailsClass()
@@ -232,8 +231,7 @@ namespace LightSwitchApplication
 
                 private static bool _EthnicityID_ComputeIsReadOnly(Ethnicity entity)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _EthnicityID_Validate(Ethnicity entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -256,8 +254,7 @@ namespace LightSwitchApplication
 
                 private static bool _Name_ComputeIsReadOnly(Ethnicity entity)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _Name_Validate(Ethnicity entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)

@@ -122,9 +122,7 @@ namespace LightSwitchApplication
 
             private static bool __Gender_AllowSaveWithErrors(Gender e)
             {
-                bool allowSaveWithErrors = false;
-
-                return allowSaveWithErrors;
+                return false;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -252,9 +250,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static bool _GenderID_ComputeIsReadOnly(LightSwitchApplication.Gender e)
                 {
-                    bool isComputed = false;
-
-                    return isComputed;
+                    return false;
                 }
 
                 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -287,9 +283,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static bool _Name_ComputeIsReadOnly(LightSwitchApplication.Gender e)
                 {
-                    bool isComputed = false;
-
-                    return isComputed;
+                    return false;
                 }
 
                 [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -123,8 +123,7 @@ namespace LightSwitchApplication
 
             private static bool __HomeOwnerStatu_AllowSaveWithErrors(HomeOwnerStatu e)
             {
-                bool allowSaveWithErrors = false;
-                return allowSaveWithErrors;
+                return false;
             }
 
             public DetailsClass()
@@ -232,8 +231,7 @@ namespace LightSwitchApplication
 
                 private static bool _HomeOwnerStatusID_ComputeIsReadOnly(HomeOwnerStatu entity)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _HomeOwnerStatusID_Validate(HomeOwnerStatu entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -256,8 +254,7 @@ namespace LightSwitchApplication
 
                 private static bool _Name_ComputeIsReadOnly(HomeOwnerStatu entity)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _Name_Validate(HomeOwnerStatu entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)

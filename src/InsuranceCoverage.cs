@@ -123,8 +123,7 @@ namespace LightSwitchApplication
 
             private static bool __InsuranceCoverage_AllowSaveWithErrors(InsuranceCoverage e)
             {
-                bool allowSaveWithErrors = false;
-                return allowSaveWithErrors;
+                return false;
             }
 
             public DetailsClass()
@@ -232,8 +231,7 @@ namespace LightSwitchApplication
 
                 private static bool _InsuranceCoverageID_ComputeIsReadOnly(InsuranceCoverage entity)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _InsuranceCoverageID_Validate(InsuranceCoverage entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -256,8 +254,7 @@ namespace LightSwitchApplication
 
                 private static bool _Name_ComputeIsReadOnly(InsuranceCoverage entity)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _Name_Validate(InsuranceCoverage entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)

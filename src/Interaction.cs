@@ -267,9 +267,7 @@ namespace LightSwitchApplication
             {
                 // This always returns false, so the rule allows saving with errors for no
                 // Interaction.
-                bool result = false;
-
-                return result;
+                return false;
             }
 
             static DetailsClass()
@@ -416,9 +414,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _InteractionID_ComputeIsReadOnly(LightSwitchApplication.Interaction e)
                 {
-                    bool result = false;
-
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
@@ -450,9 +446,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _InteractionDate_ComputeIsReadOnly(LightSwitchApplication.Interaction e)
                 {
-                    bool result = false;
-
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
@@ -495,9 +489,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _OtherTopic_ComputeIsReadOnly(LightSwitchApplication.Interaction e)
                 {
-                    bool result = false;
-
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
@@ -536,9 +528,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Note_ComputeIsReadOnly(LightSwitchApplication.Interaction e)
                 {
-                    bool result = false;
-
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
@@ -577,9 +567,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _InteractionMode_ComputeIsReadOnly(LightSwitchApplication.Interaction e)
                 {
-                    bool result = false;
-
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
@@ -631,9 +619,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _InteractionType_ComputeIsReadOnly(LightSwitchApplication.Interaction e)
                 {
-                    bool result = false;
-
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
@@ -681,9 +667,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Neighbor_ComputeIsReadOnly(LightSwitchApplication.Interaction e)
                 {
-                    bool result = false;
-
-                    return result;
+                    return false;
                 }
 
                 /// <summary>

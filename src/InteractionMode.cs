@@ -106,8 +106,7 @@ namespace LightSwitchApplication {
 			}
 			
 			private static bool __InteractionMode_AllowSaveWithErrors(InteractionMode e) {
-				var result = (bool)(false);
-				return result;
+				return false;
 			}
 
 			[DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -188,8 +187,7 @@ namespace LightSwitchApplication {
 				}
 
 				private static bool _InteractionModeID_ComputeIsReadOnly(InteractionMode e) {
-					var result = (bool)(false);
-					return result;
+					return false;
 				}
 				
 				private static void _InteractionModeID_Validate(InteractionMode e, EntityValidationResultsBuilder r) {
@@ -222,8 +220,7 @@ namespace LightSwitchApplication {
 				}
 
 				private static bool _Name_ComputeIsReadOnly(InteractionMode e) {
-					var result = (bool)(false);
-					return result;
+					return false;
 				}
 				
 				private static void _Name_Validate(InteractionMode e, EntityValidationResultsBuilder r) {

@@ -59,8 +59,7 @@ namespace LightSwitchApplication
             
             static bool __InteractionReport_vItem_AllowSaveWithErrors(InteractionReport_vItem e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             public DetailsClass()
@@ -165,8 +164,7 @@ namespace LightSwitchApplication
                 
                 static bool _Month_ComputeIsReadOnly(InteractionReport_vItem e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static void _Month_Validate(InteractionReport_vItem e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -197,8 +195,7 @@ namespace LightSwitchApplication
                 
                 static bool _Year_ComputeIsReadOnly(InteractionReport_vItem e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static void _Year_Validate(InteractionReport_vItem e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -229,8 +226,7 @@ namespace LightSwitchApplication
                 
                 static bool _Topic_ComputeIsReadOnly(InteractionReport_vItem e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static void _Topic_Validate(InteractionReport_vItem e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -261,8 +257,7 @@ namespace LightSwitchApplication
                 
                 static bool _InsuranceCoverage_ComputeIsReadOnly(InteractionReport_vItem e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static void _InsuranceCoverage_Validate(InteractionReport_vItem e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -293,8 +288,7 @@ namespace LightSwitchApplication
                 
                 static bool _FollowupNeeded_ComputeIsReadOnly(InteractionReport_vItem e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static void _FollowupNeeded_Validate(InteractionReport_vItem e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -325,8 +319,7 @@ namespace LightSwitchApplication
                 
                 static bool _Total_ComputeIsReadOnly(InteractionReport_vItem e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static void _Total_Validate(InteractionReport_vItem e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)

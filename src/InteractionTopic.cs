@@ -148,8 +148,7 @@ namespace LightSwitchApplication
             
             private static bool __InteractionTopic_AllowSaveWithErrors(InteractionTopic e)
             {
-                bool c = false;
-                return c;
+                return false;
             }
 
             public DetailsClass() : 
@@ -244,8 +243,7 @@ namespace LightSwitchApplication
                 
                 private static bool _InteractionID_ComputeIsReadOnly(InteractionTopic e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 private static void _InteractionID_Validate(InteractionTopic e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -277,8 +275,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Followup_ComputeIsReadOnly(InteractionTopic e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 private static void _Followup_Validate(InteractionTopic e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -310,8 +307,7 @@ namespace LightSwitchApplication
                 
                 private static bool _TopicID_ComputeIsReadOnly(InteractionTopic e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 private static void _TopicID_Validate(InteractionTopic e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -343,8 +339,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Interaction_ComputeIsReadOnly(InteractionTopic e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 private static void _Interaction_Validate(InteractionTopic e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -381,8 +376,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Topic_ComputeIsReadOnly(InteractionTopic e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 private static void _Topic_Validate(InteractionTopic e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -141,8 +141,7 @@ namespace LightSwitchApplication
 			/// </summary>
 			private static bool __InteractionType_AllowSaveWithErrors(InteractionType e)
 			{
-				bool __result = default(bool);
-				return __result;
+				return false;
 			}
 			
 			public DetailsClass()
@@ -209,8 +208,7 @@ namespace LightSwitchApplication
 				/// </summary>
 				private static bool _InteractionTypeID_ComputeIsReadOnly(InteractionType e)
 				{
-					bool __result = default(bool);
-					return __result;
+					return false;
 				}
 				
 				/// <summary>
@@ -252,8 +250,7 @@ namespace LightSwitchApplication
 				
 				private static bool _Name_ComputeIsReadOnly(InteractionType e)
 				{
-					bool __result = default(bool);
-					return __result;
+					return false;
 				}
 				
 				/// <summary>

@@ -741,8 +741,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __Neighbor_AllowSaveWithErrors(LightSwitchApplication.Neighbor e)
             {
-                bool result = default(bool);
-                return result;
+                return false;
             }
             
             /// <summary>
@@ -1087,8 +1086,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _NeighborID_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 /// <summary>
@@ -1135,8 +1133,7 @@ namespace LightSwitchApplication
                 
                 private static bool _FirstName_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _FirstName_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1164,8 +1161,7 @@ namespace LightSwitchApplication
                 
                 private static bool _LastName_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _LastName_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1213,8 +1209,7 @@ namespace LightSwitchApplication
                 
                 private static bool _StreetNumber_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _StreetNumber_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1242,8 +1237,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Zip_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _Zip_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1271,8 +1265,7 @@ namespace LightSwitchApplication
                 
                 private static bool _PhoneNumber_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _PhoneNumber_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1300,8 +1293,7 @@ namespace LightSwitchApplication
                 
                 private static bool _EmailAddress_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _EmailAddress_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1329,8 +1321,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Age_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _Age_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1358,8 +1349,7 @@ namespace LightSwitchApplication
                 
                 private static bool _IhpMed_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _IhpMed_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1387,8 +1377,7 @@ namespace LightSwitchApplication
                 
                 private static bool _EnrollmentDate_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _EnrollmentDate_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1419,8 +1408,7 @@ namespace LightSwitchApplication
                 
                 private static bool _OutreachName_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _OutreachName_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1448,8 +1436,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Kids_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _Kids_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1477,8 +1464,7 @@ namespace LightSwitchApplication
                 
                 private static bool _KidsAges_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _KidsAges_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1506,8 +1492,7 @@ namespace LightSwitchApplication
                 
                 private static bool _BestContactMethod_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _BestContactMethod_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1535,8 +1520,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Street_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _Street_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1575,8 +1559,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Gender_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _Gender_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1609,8 +1592,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Ethnicity_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _Ethnicity_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1662,8 +1644,7 @@ namespace LightSwitchApplication
                 
                 private static bool _HomeOwnerStatus_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _HomeOwnerStatus_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1696,8 +1677,7 @@ namespace LightSwitchApplication
                 
                 private static bool _InsuranceCoverage_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _InsuranceCoverage_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1747,8 +1727,7 @@ namespace LightSwitchApplication
                 
                 private static bool _EnrollmentStatu_ComputeIsReadOnly(LightSwitchApplication.Neighbor e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 
                 private static void _EnrollmentStatu_Validate(LightSwitchApplication.Neighbor e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)

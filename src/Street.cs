@@ -79,8 +79,7 @@ namespace LightSwitchApplication
             }
             private static bool __Street_AllowSaveWithErrors(LightSwitchApplication.Street e)
             {
-                Boolean allow = false;
-                return allow;
+                return false;
             }
             
             public DetailsClass() :
@@ -133,8 +132,7 @@ namespace LightSwitchApplication
                 { c(d, ref d._StreetID, sf); }
                 private static bool _StreetID_ComputeIsReadOnly(CLType e)
                 {
-                    Boolean ro = false;
-                    return ro;
+                    return false;
                 }
                 private static void _StreetID_Validate(CLType e, EntityValidationResultsBuilder r)
                 {
@@ -147,8 +145,7 @@ namespace LightSwitchApplication
                 { c(d, ref d._Name, sf); }
                 private static bool _Name_ComputeIsReadOnly(CLType e)
                 {
-                    Boolean ro = false;
-                    return ro;
+                    return false;
                 }
                 private static void _Name_Validate(CLType e, EntityValidationResultsBuilder r)
                 {

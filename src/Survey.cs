@@ -619,8 +619,7 @@ namespace LightSwitchApplication
             }
             private static bool __Survey_AllowSaveWithErrors(Survey e)
             {
-                bool __result = false;
-                return __result;
+                return false;
             }
 
             public DetailsClass()
@@ -1068,8 +1067,7 @@ namespace LightSwitchApplication
 
                 private static bool _SurveyID_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _SurveyID_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1111,8 +1109,7 @@ namespace LightSwitchApplication
 
                 private static bool _DateTaken_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _DateTaken_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1154,8 +1151,7 @@ namespace LightSwitchApplication
 
                 private static bool _PercentOfPoverty_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _PercentOfPoverty_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1197,8 +1193,7 @@ namespace LightSwitchApplication
 
                 private static bool _Gender_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _Gender_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1240,8 +1235,7 @@ namespace LightSwitchApplication
 
                 private static bool _Age_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _Age_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1283,8 +1277,7 @@ namespace LightSwitchApplication
 
                 private static bool _Race_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _Race_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1326,8 +1319,7 @@ namespace LightSwitchApplication
 
                 private static bool _LivedInEastside_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _LivedInEastside_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1369,8 +1361,7 @@ namespace LightSwitchApplication
 
                 private static bool _FindOutMore_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _FindOutMore_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1412,8 +1403,7 @@ namespace LightSwitchApplication
 
                 private static bool _WeeklyBulletin_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _WeeklyBulletin_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1455,8 +1445,7 @@ namespace LightSwitchApplication
 
                 private static bool _Health_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _Health_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1498,8 +1487,7 @@ namespace LightSwitchApplication
 
                 private static bool _MedicalCovage_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _MedicalCovage_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1541,8 +1529,7 @@ namespace LightSwitchApplication
 
                 private static bool _CoverageType_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _CoverageType_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1584,8 +1571,7 @@ namespace LightSwitchApplication
 
                 private static bool _CoverageMoreInfo_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _CoverageMoreInfo_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1627,8 +1613,7 @@ namespace LightSwitchApplication
 
                 private static bool _Dependents_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _Dependents_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1670,8 +1655,7 @@ namespace LightSwitchApplication
 
                 private static bool _BreastExams_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _BreastExams_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1713,8 +1697,7 @@ namespace LightSwitchApplication
 
                 private static bool _BreastExamReminder_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _BreastExamReminder_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1756,8 +1739,7 @@ namespace LightSwitchApplication
 
                 private static bool _Mammogram_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _Mammogram_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1799,8 +1781,7 @@ namespace LightSwitchApplication
 
                 private static bool _BCCCP_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _BCCCP_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1842,8 +1823,7 @@ namespace LightSwitchApplication
 
                 private static bool _BCCCPAssistance_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _BCCCPAssistance_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1885,8 +1865,7 @@ namespace LightSwitchApplication
 
                 private static bool _Smoke_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _Smoke_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1928,8 +1907,7 @@ namespace LightSwitchApplication
 
                 private static bool _QuitSmoking_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _QuitSmoking_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1971,8 +1949,7 @@ namespace LightSwitchApplication
 
                 private static bool _QuitSmokingInfo_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _QuitSmokingInfo_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -2014,8 +1991,7 @@ namespace LightSwitchApplication
 
                 private static bool _AsthmaDiagnosed_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _AsthmaDiagnosed_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -2057,8 +2033,7 @@ namespace LightSwitchApplication
 
                 private static bool _HouseHoldAsthma_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _HouseHoldAsthma_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -2100,8 +2075,7 @@ namespace LightSwitchApplication
 
                 private static bool _DiabetesDiagnosed_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _DiabetesDiagnosed_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -2143,8 +2117,7 @@ namespace LightSwitchApplication
 
                 private static bool _HouseHoldDiabetes_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _HouseHoldDiabetes_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -2186,8 +2159,7 @@ namespace LightSwitchApplication
 
                 private static bool _RacialClassification_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _RacialClassification_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -2229,8 +2201,7 @@ namespace LightSwitchApplication
 
                 private static bool _RacialSelfThought_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _RacialSelfThought_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -2272,8 +2243,7 @@ namespace LightSwitchApplication
 
                 private static bool _RacialTreatment_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _RacialTreatment_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -2315,8 +2285,7 @@ namespace LightSwitchApplication
 
                 private static bool _RacialTreatmentReason_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _RacialTreatmentReason_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -2358,8 +2327,7 @@ namespace LightSwitchApplication
 
                 private static bool _RacialTreatmentFeelings_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _RacialTreatmentFeelings_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -2401,8 +2369,7 @@ namespace LightSwitchApplication
 
                 private static bool _RacialTreatmentPhysical_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _RacialTreatmentPhysical_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -2444,8 +2411,7 @@ namespace LightSwitchApplication
 
                 private static bool _RacialTreatmentBetter_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _RacialTreatmentBetter_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -2488,8 +2454,7 @@ namespace LightSwitchApplication
 
                 private static bool _Neighbor_ComputeIsReadOnly(Survey entity)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _Neighbor_Validate(Survey entity, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)

@@ -37,8 +37,7 @@ namespace LightSwitchApplication
             private static bool __SurveyAnswer_AllowSaveWithErrors(SurveyAnswer e)
             {
 
-                bool allow = false;
-                return allow;
+                return false;
             }
 
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -73,8 +72,7 @@ namespace LightSwitchApplication
                 private static bool _SurveyAnswerID_ComputeIsReadOnly(SurveyAnswer e)
                 {
 
-                    bool readOnly = false;
-                    return readOnly;
+                    return false;
                 }
 
                 private static void _SurveyAnswerID_Validate(SurveyAnswer e, EntityValidationResultsBuilder results)
@@ -120,8 +118,7 @@ namespace LightSwitchApplication
                 private static bool _Text_ComputeIsReadOnly(SurveyAnswer e)
                 {
 
-                    bool readOnly = false;
-                    return readOnly;
+                    return false;
                 }
 
                 private static void _Text_Validate(SurveyAnswer e, EntityValidationResultsBuilder results)
@@ -167,8 +164,7 @@ namespace LightSwitchApplication
                 private static bool _SurveyID_ComputeIsReadOnly(SurveyAnswer e)
                 {
 
-                    bool readOnly = false;
-                    return readOnly;
+                    return false;
                 }
 
                 private static void _SurveyID_Validate(SurveyAnswer e, EntityValidationResultsBuilder results)
@@ -214,8 +210,7 @@ namespace LightSwitchApplication
                 private static bool _SurveyQuestionID_ComputeIsReadOnly(SurveyAnswer e)
                 {
 
-                    bool readOnly = false;
-                    return readOnly;
+                    return false;
                 }
 
                 private static void _SurveyQuestionID_Validate(SurveyAnswer e, EntityValidationResultsBuilder results)

@@ -136,8 +136,7 @@ namespace LightSwitchApplication
     
             private static bool __SurveyQuestion_AllowSaveWithErrors(SurveyQuestion e)
             {
-                bool userCode = false;
-                return userCode;
+                return false;
             }
     
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -230,8 +229,7 @@ namespace LightSwitchApplication
     
                 private static bool _SurveyQuestionID_ComputeIsReadOnly(SurveyQuestion e)
                 {
-                    bool userCode = false;
-                    return userCode;
+                    return false;
                 }
 
                 private static void _SurveyQuestionID_Validate(SurveyQuestion e, EntityValidationResultsBuilder r)
@@ -261,8 +259,7 @@ namespace LightSwitchApplication
     
                 private static bool _Text_ComputeIsReadOnly(SurveyQuestion e)
                 {
-                    bool userCode = false;
-                    return userCode;
+                    return false;
                 }
 
                 private static void _Text_Validate(SurveyQuestion e, EntityValidationResultsBuilder r)
@@ -292,8 +289,7 @@ namespace LightSwitchApplication
     
                 private static bool _SeqNo_ComputeIsReadOnly(SurveyQuestion e)
                 {
-                    bool userCode = false;
-                    return userCode;
+                    return false;
                 }
 
                 private static void _SeqNo_Validate(SurveyQuestion e, EntityValidationResultsBuilder r)

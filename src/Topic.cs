@@ -117,8 +117,7 @@ namespace LightSwitchApplication
             
             private static bool __Topic_AllowSaveWithErrors(LightSwitchApplication.Topic e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             public DetailsClass()
@@ -195,8 +194,7 @@ namespace LightSwitchApplication
                 
                 private static bool _TopicID_ComputeIsReadOnly(LightSwitchApplication.Topic e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _TopicID_Validate(LightSwitchApplication.Topic e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -219,8 +217,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Name_ComputeIsReadOnly(LightSwitchApplication.Topic e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Name_Validate(LightSwitchApplication.Topic e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
