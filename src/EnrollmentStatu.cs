@@ -35,7 +35,7 @@ namespace LightSwitchApplication
         
         private global::LightSwitchApplication.DataWorkspace DataWorkspace
         {
-            get { return ((global::LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<EnrollmentStatu>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<EnrollmentStatu>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<EnrollmentStatu, EnrollmentStatu.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace)); }
+            get { return ((global::LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace)); }
         }
 
         #region Properties

@@ -288,7 +288,7 @@ namespace LightSwitchApplication
                 get
                 {
                     // This narrows the base Commands to the typed command set for Interaction.
-                    return ((global::Microsoft.LightSwitch.Details.Framework.EntityCommandSet<LightSwitchApplication.Interaction, LightSwitchApplication.Interaction.DetailsClass>)(base.Commands));
+                    return base.Commands;
                 }
             }
 
@@ -296,7 +296,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((global::Microsoft.LightSwitch.Details.Framework.EntityMethodSet<LightSwitchApplication.Interaction, LightSwitchApplication.Interaction.DetailsClass>)(base.Methods));
+                    return base.Methods;
                 }
             }
 
@@ -306,7 +306,7 @@ namespace LightSwitchApplication
                 {
                     // This hides the base Properties with the typed PropertySet, so callers get
                     // named property accessors.
-                    return ((Interaction.DetailsClass.PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
 

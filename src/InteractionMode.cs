@@ -128,21 +128,21 @@ namespace LightSwitchApplication {
 			[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
 			public new EntityCommandSet<InteractionMode, DetailsClass> Commands {
 				get {
-					return (EntityCommandSet<InteractionMode, DetailsClass>)base.Commands;
+					return base.Commands;
 				}
 			}
 			
 			[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
 			public new EntityMethodSet<InteractionMode, DetailsClass> Methods {
 				get {
-					return (EntityMethodSet<InteractionMode, DetailsClass>)base.Methods;
+					return base.Methods;
 				}
 			}
 			
 			[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
 			public new DetailsClass.PropertySet Properties {
 				get {
-					return (DetailsClass.PropertySet)base.Properties;
+					return base.Properties;
 				}
 			}
 
@@ -194,7 +194,7 @@ namespace LightSwitchApplication {
 				}
 				
 				private static int _InteractionModeID_GetImplementationValue(DetailsClass d) {
-					return ((IImplementation)(d.ImplementationEntity)).InteractionModeID;
+					return d.ImplementationEntity.InteractionModeID;
 				}
 								
 				
@@ -227,11 +227,11 @@ namespace LightSwitchApplication {
 				}
 				
 				private static string _Name_GetImplementationValue(DetailsClass d) {
-					return ((IImplementation)(d.ImplementationEntity)).Name;
+					return d.ImplementationEntity.Name;
 				}
 				
 				private static void _Name_SetImplementationValue(DetailsClass d, string v) {
-					((IImplementation)(d.ImplementationEntity)).Name = v;
+					d.ImplementationEntity.Name = v;
 				}
 				
 				private static void _Name_OnValueChanged(InteractionMode e) {
@@ -260,7 +260,7 @@ namespace LightSwitchApplication {
 				}
 
 				private static IEnumerable _Interactions_GetEntityCollection(DetailsClass d) {
-					return ((IImplementation)(d.ImplementationEntity)).Interactions;
+					return d.ImplementationEntity.Interactions;
 				}
 				
 				[DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -373,7 +373,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.InteractionReport_vItem, LightSwitchApplication.InteractionReport_vItem.DetailsClass>)(this.Details)).EntitySet.Details.DataService.Details.DataWorkspace));
+                return ((LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
         

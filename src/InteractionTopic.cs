@@ -34,7 +34,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((global::LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<InteractionTopic>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<InteractionTopic>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<InteractionTopic, InteractionTopic.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace));
+                return ((global::LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
         

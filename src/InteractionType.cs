@@ -225,7 +225,7 @@ namespace LightSwitchApplication
 				/// </summary>
 				private static int _InteractionTypeID_GetImplementationValue(DetailsClass d)
 				{
-					return ((DetailsClass.IImplementation)d.ImplementationEntity).InteractionTypeID;
+					return d.ImplementationEntity.InteractionTypeID;
 				}
 				
 				private static void _InteractionTypeID_OnValueChanged(InteractionType e)
@@ -263,7 +263,7 @@ namespace LightSwitchApplication
 				
 				private static string _Name_GetImplementationValue(DetailsClass d)
 				{
-					return ((DetailsClass.IImplementation)d.ImplementationEntity).Name;
+					return d.ImplementationEntity.Name;
 				}
 				
 				/// <summary>
@@ -272,7 +272,7 @@ namespace LightSwitchApplication
 				/// </summary>
 				private static void _Name_SetImplementationValue(DetailsClass d, string v)
 				{
-					((DetailsClass.IImplementation)d.ImplementationEntity).Name = v;
+					d.ImplementationEntity.Name = v;
 				}
 				
 				private static void _Name_OnValueChanged(InteractionType e)
@@ -309,7 +309,7 @@ namespace LightSwitchApplication
 				/// </summary>
 				private static global::System.Collections.IEnumerable _Interactions_GetEntityCollection(DetailsClass d)
 				{
-					return ((DetailsClass.IImplementation)d.ImplementationEntity).Interactions;
+					return d.ImplementationEntity.Interactions;
 				}
 			}
 			

@@ -39,7 +39,7 @@ namespace LightSwitchApplication
         
         [DebuggerNonUserCode, GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         private LightSwitchApplication.DataWorkspace DataWorkspace
-        { get { return (LightSwitchApplication.DataWorkspace)(object)((ObjectWithDetails<EntitySet<LightSwitchApplication.Street>, EntitySetDetails<LightSwitchApplication.Street>>)((EntityDetails<CLType, DLType>)Details).EntitySet).Details.DataService.Details.DataWorkspace; } }
+        { get { return (LightSwitchApplication.DataWorkspace)Details.EntitySet.Details.DataService.Details.DataWorkspace; } }
         
         [DebuggerNonUserCode, GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         public Int32 StreetID

@@ -44,7 +44,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Framework.EntitySet<Survey>)(base.Details.EntitySet)).Details.DataService.Details.DataWorkspace));
+                return ((LightSwitchApplication.DataWorkspace)(base.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
 
