@@ -283,7 +283,7 @@ namespace LightSwitchApplication
             {
             }
 
-            public global::Microsoft.LightSwitch.Details.Framework.EntityCommandSet<LightSwitchApplication.Interaction, LightSwitchApplication.Interaction.DetailsClass> Commands
+            public new global::Microsoft.LightSwitch.Details.Framework.EntityCommandSet<LightSwitchApplication.Interaction, LightSwitchApplication.Interaction.DetailsClass> Commands
             {
                 get
                 {
@@ -292,7 +292,7 @@ namespace LightSwitchApplication
                 }
             }
 
-            public global::Microsoft.LightSwitch.Details.Framework.EntityMethodSet<LightSwitchApplication.Interaction, LightSwitchApplication.Interaction.DetailsClass> Methods
+            public new global::Microsoft.LightSwitch.Details.Framework.EntityMethodSet<LightSwitchApplication.Interaction, LightSwitchApplication.Interaction.DetailsClass> Methods
             {
                 get
                 {

@@ -156,21 +156,21 @@ namespace LightSwitchApplication {
 				}
 				
 				[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-				public new EntityStorageProperty<InteractionMode, DetailsClass, int> InteractionModeID {
+				public EntityStorageProperty<InteractionMode, DetailsClass, int> InteractionModeID {
 					get {
 						return base.GetItem(PropertySetProperties.InteractionModeID) as EntityStorageProperty<InteractionMode, DetailsClass, int>;
 					}
 				}
 				
 				[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-				public new EntityStorageProperty<InteractionMode, DetailsClass, string> Name {
+				public EntityStorageProperty<InteractionMode, DetailsClass, string> Name {
 					get {
 						return base.GetItem(PropertySetProperties.Name) as EntityStorageProperty<InteractionMode, DetailsClass, string>;
 					}
 				}
 				
 				[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-				public new EntityCollectionProperty<InteractionMode, DetailsClass, Interaction> Interactions {
+				public EntityCollectionProperty<InteractionMode, DetailsClass, Interaction> Interactions {
 					get {
 						return base.GetItem(PropertySetProperties.Interactions) as EntityCollectionProperty<InteractionMode, DetailsClass, Interaction>;
 					}

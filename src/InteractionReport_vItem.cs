@@ -66,7 +66,7 @@ namespace LightSwitchApplication
             {
             }
             
-            public Microsoft.LightSwitch.Details.Framework.EntityCommandSet<LightSwitchApplication.InteractionReport_vItem, LightSwitchApplication.InteractionReport_vItem.DetailsClass> Commands
+            public new Microsoft.LightSwitch.Details.Framework.EntityCommandSet<LightSwitchApplication.InteractionReport_vItem, LightSwitchApplication.InteractionReport_vItem.DetailsClass> Commands
             {
                 get
                 {
@@ -74,7 +74,7 @@ namespace LightSwitchApplication
                 }
             }
             
-            public Microsoft.LightSwitch.Details.Framework.EntityMethodSet<LightSwitchApplication.InteractionReport_vItem, LightSwitchApplication.InteractionReport_vItem.DetailsClass> Methods
+            public new Microsoft.LightSwitch.Details.Framework.EntityMethodSet<LightSwitchApplication.InteractionReport_vItem, LightSwitchApplication.InteractionReport_vItem.DetailsClass> Methods
             {
                 get
                 {
@@ -82,7 +82,7 @@ namespace LightSwitchApplication
                 }
             }
             
-            public LightSwitchApplication.InteractionReport_vItem.DetailsClass.PropertySet Properties
+            public new LightSwitchApplication.InteractionReport_vItem.DetailsClass.PropertySet Properties
             {
                 get
                 {

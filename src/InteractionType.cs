@@ -148,7 +148,7 @@ namespace LightSwitchApplication
 			{
 			}
 			
-			public EntityCommandSet<InteractionType, InteractionType.DetailsClass> Commands
+			public new EntityCommandSet<InteractionType, InteractionType.DetailsClass> Commands
 			{
 				get
 				{
@@ -156,7 +156,7 @@ namespace LightSwitchApplication
 				}
 			}
 			
-			public EntityMethodSet<InteractionType, InteractionType.DetailsClass> Methods
+			public new EntityMethodSet<InteractionType, InteractionType.DetailsClass> Methods
 			{
 				get
 				{

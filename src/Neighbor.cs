@@ -781,7 +781,7 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, int> NeighborID
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, int> NeighborID
                 {
                     get
                     {
@@ -791,7 +791,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> FullName
+                public global::Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> FullName
                 {
                     get
                     {
@@ -799,7 +799,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> FirstName
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> FirstName
                 {
                     get
                     {
@@ -807,7 +807,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> LastName
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> LastName
                 {
                     get
                     {
@@ -815,7 +815,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> Address
+                public global::Microsoft.LightSwitch.Details.Framework.EntityComputedProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> Address
                 {
                     get
                     {
@@ -823,7 +823,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> StreetNumber
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> StreetNumber
                 {
                     get
                     {
@@ -831,7 +831,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> Zip
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> Zip
                 {
                     get
                     {
@@ -839,7 +839,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> PhoneNumber
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> PhoneNumber
                 {
                     get
                     {
@@ -847,7 +847,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> EmailAddress
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> EmailAddress
                 {
                     get
                     {
@@ -855,7 +855,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> Age
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> Age
                 {
                     get
                     {
@@ -863,7 +863,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> IhpMed
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> IhpMed
                 {
                     get
                     {
@@ -871,7 +871,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, System.Nullable<System.DateTime>> EnrollmentDate
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, System.Nullable<System.DateTime>> EnrollmentDate
                 {
                     get
                     {
@@ -879,7 +879,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> OutreachName
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> OutreachName
                 {
                     get
                     {
@@ -887,7 +887,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, System.Nullable<int>> Kids
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, System.Nullable<int>> Kids
                 {
                     get
                     {
@@ -895,7 +895,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> KidsAges
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> KidsAges
                 {
                     get
                     {
@@ -903,7 +903,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> BestContactMethod
+                public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, string> BestContactMethod
                 {
                     get
                     {
@@ -911,7 +911,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.Street> Street
+                public global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.Street> Street
                 {
                     get
                     {
@@ -919,7 +919,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.Gender> Gender
+                public global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.Gender> Gender
                 {
                     get
                     {
@@ -927,7 +927,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.Ethnicity> Ethnicity
+                public global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.Ethnicity> Ethnicity
                 {
                     get
                     {
@@ -935,7 +935,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.Interaction> Interactions
+                public global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.Interaction> Interactions
                 {
                     get
                     {
@@ -943,7 +943,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.HomeOwnerStatu> HomeOwnerStatus
+                public global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.HomeOwnerStatu> HomeOwnerStatus
                 {
                     get
                     {
@@ -951,7 +951,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.InsuranceCoverage> InsuranceCoverage
+                public global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.InsuranceCoverage> InsuranceCoverage
                 {
                     get
                     {
@@ -959,7 +959,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.Survey> Surveys
+                public global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.Survey> Surveys
                 {
                     get
                     {
@@ -967,7 +967,7 @@ namespace LightSwitchApplication
                     }
                 }
                 
-                public new global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.EnrollmentStatu> EnrollmentStatu
+                public global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Neighbor, LightSwitchApplication.Neighbor.DetailsClass, LightSwitchApplication.EnrollmentStatu> EnrollmentStatu
                 {
                     get
                     {

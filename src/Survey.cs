@@ -530,7 +530,7 @@ namespace LightSwitchApplication
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public new sealed class DetailsClass : global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Survey, DetailsClass, DetailsClass.IImplementation, DetailsClass.PropertySet, global::Microsoft.LightSwitch.Details.Framework.EntityCommandSet<Survey, DetailsClass>, global::Microsoft.LightSwitch.Details.Framework.EntityMethodSet<Survey, DetailsClass>> 
+        public sealed class DetailsClass : global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Survey, DetailsClass, DetailsClass.IImplementation, DetailsClass.PropertySet, global::Microsoft.LightSwitch.Details.Framework.EntityCommandSet<Survey, DetailsClass>, global::Microsoft.LightSwitch.Details.Framework.EntityMethodSet<Survey, DetailsClass>> 
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             private static readonly global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Survey, DetailsClass>.Entry __SurveyEntry = new global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Survey, DetailsClass>.Entry(__Survey_CreateNew, __Survey_Created, __Survey_AllowSaveWithErrors);
@@ -656,7 +656,7 @@ namespace LightSwitchApplication
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
             [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public new sealed class PropertySet : global::Microsoft.LightSwitch.Details.Framework.Base.EntityPropertySet<Survey, DetailsClass>
+            public sealed class PropertySet : global::Microsoft.LightSwitch.Details.Framework.Base.EntityPropertySet<Survey, DetailsClass>
             {
                 
                 public PropertySet()

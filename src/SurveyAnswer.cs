@@ -271,7 +271,7 @@ namespace LightSwitchApplication
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-            public sealed new class PropertySet : EntityPropertySet<SurveyAnswer, DetailsClass>
+            public sealed class PropertySet : EntityPropertySet<SurveyAnswer, DetailsClass>
             {
                 public PropertySet()
                 {

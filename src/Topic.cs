@@ -267,7 +267,7 @@ namespace LightSwitchApplication
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Topic, LightSwitchApplication.Topic.DetailsClass, LightSwitchApplication.InteractionTopic>.Entry InteractionTopics = new Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Topic, LightSwitchApplication.Topic.DetailsClass, LightSwitchApplication.InteractionTopic>.Entry("InteractionTopics", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Topic.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Topic, LightSwitchApplication.Topic.DetailsClass, LightSwitchApplication.InteractionTopic>.Data>(LightSwitchApplication.Topic.DetailsClass.PropertySetProperties._InteractionTopics_Stub), new System.Func<LightSwitchApplication.Topic.DetailsClass, System.Collections.Generic.IEnumerable<LightSwitchApplication.InteractionTopic>>(LightSwitchApplication.Topic.DetailsClass.PropertySetProperties._InteractionTopics_GetReferencedEntities), new System.Func<LightSwitchApplication.Topic.DetailsClass, System.Collections.IEnumerable>(LightSwitchApplication.Topic.DetailsClass.PropertySetProperties._InteractionTopics_GetEntityCollection));
             }
             
-            public new interface IImplementation : Microsoft.LightSwitch.Internal.IEntityImplementation
+            public interface IImplementation : Microsoft.LightSwitch.Internal.IEntityImplementation
             {
                 int TopicID
                 {
