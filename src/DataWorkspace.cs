@@ -32,7 +32,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                DataWorkspaceDataServiceProperty<DCLType, DLType, LightSwitchApplication.QuavedexNeighborhoodData>.Entry c = PropertySetProperties.QuavedexNeighborhoodData;
+                DataWorkspaceDataServiceProperty<DCLType, DLType, LightSwitchApplication.QuavedexNeighborhoodData>.Entry initializeEntry = PropertySetProperties.QuavedexNeighborhoodData;
             }
             
             public DetailsClass() :

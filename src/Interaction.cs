@@ -466,9 +466,9 @@ namespace LightSwitchApplication
                 {
                     // The DateTime Kind is cleared before the value reaches the implementation
                     // entity, so the stored value always carries no Kind. Code that compares or
-                    // converts InteractionDate should not rely on it being Local or Utc. Only this
-                    // setter strips Kind. Other DateTime properties added later would need the
-                    // same call to behave alike.
+                    // converts InteractionDate should not rely on it being Local or Utc. In this class
+                    // only this setter strips Kind. Other DateTime properties added later would
+                    // need the same call to behave alike.
                     d.ImplementationEntity.InteractionDate = global::Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<Interaction, Interaction.DetailsClass>.ClearDateTimeKind(value);
                 }
 

@@ -134,7 +134,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InteractionTopic, InteractionTopic.DetailsClass, int>.Entry __InteractionID = PropertySetProperties.InteractionID;
+                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<InteractionTopic, InteractionTopic.DetailsClass, int>.Entry initializeEntry = PropertySetProperties.InteractionID;
             }
             
             private static InteractionTopic __InteractionTopic_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<InteractionTopic> es)

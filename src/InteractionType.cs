@@ -112,7 +112,7 @@ namespace LightSwitchApplication
 			{
 				// Initialize the detail set entry for a property here to be sure that 
 				// static initializers are run in the right order.
-				var temp1 = PropertySetProperties.InteractionTypeID;
+				var initializeEntry = PropertySetProperties.InteractionTypeID;
 			}
 			
 			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

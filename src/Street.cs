@@ -69,7 +69,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                EntityStorageProperty<CLType, DLType, int>.Entry c = PropertySetProperties.StreetID;
+                EntityStorageProperty<CLType, DLType, int>.Entry initializeEntry = PropertySetProperties.StreetID;
             }
             
             private static CLType __Street_CreateNew(EntitySet<LightSwitchApplication.Street> es)

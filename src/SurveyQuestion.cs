@@ -122,7 +122,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __SurveyQuestionEntry = new Entry(__SurveyQuestion_CreateNew, __SurveyQuestion_Created, __SurveyQuestion_AllowSaveWithErrors);
-                EntityStorageProperty<SurveyQuestion, DetailsClass, int>.Entry p0 = PropertySetProperties.SurveyQuestionID;
+                EntityStorageProperty<SurveyQuestion, DetailsClass, int>.Entry initializeEntry = PropertySetProperties.SurveyQuestionID;
             }
     
             private static SurveyQuestion __SurveyQuestion_CreateNew(EntitySet<SurveyQuestion> es)
