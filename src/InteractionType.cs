@@ -221,7 +221,7 @@ namespace LightSwitchApplication
 				
 				/// <summary>
 				/// Values are read from the underlying implementation entity through
-				/// IImplementation. That object must implement this interface or the cast throws.
+				/// IImplementation, which that object must implement.
 				/// </summary>
 				private static int _InteractionTypeID_GetImplementationValue(DetailsClass d)
 				{

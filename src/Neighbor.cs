@@ -1625,8 +1625,8 @@ namespace LightSwitchApplication
                 
                 private static global::System.Collections.Generic.IEnumerable<LightSwitchApplication.Interaction> _Interactions_GetReferencedEntities(LightSwitchApplication.Neighbor.DetailsClass details)
                 {
-                    // Cast to the base details type to reach GetReferencedEntities for the typed
-                    // Interaction collection.
+                    // The base details type's GetReferencedEntities gives the typed Interaction
+                    // collection.
                     return details.GetReferencedEntities<LightSwitchApplication.Interaction, LightSwitchApplication.Interaction.DetailsClass>(LightSwitchApplication.Neighbor.DetailsClass.PropertySetProperties.Interactions, ref details._Interactions);
                 }
                 
@@ -1710,7 +1710,7 @@ namespace LightSwitchApplication
                 
                 private static global::System.Collections.Generic.IEnumerable<LightSwitchApplication.Survey> _Surveys_GetReferencedEntities(LightSwitchApplication.Neighbor.DetailsClass details)
                 {
-                    // Same cast as for Interactions, here for the typed Survey collection.
+                    // Same as for Interactions, here for the typed Survey collection.
                     return details.GetReferencedEntities<LightSwitchApplication.Survey, LightSwitchApplication.Survey.DetailsClass>(LightSwitchApplication.Neighbor.DetailsClass.PropertySetProperties.Surveys, ref details._Surveys);
                 }
                 
