@@ -371,7 +371,7 @@ namespace LightSwitchApplication
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
             get
             {
-                return (DataWorkspace)((ObjectWithDetails<EntitySet<SurveyAnswer>, EntitySetDetails<SurveyAnswer>>)((EntityDetails<SurveyAnswer, DetailsClass>)Details).EntitySet).Details.DataService.Details.DataWorkspace;
+                return (DataWorkspace)Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 
